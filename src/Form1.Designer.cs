@@ -2,6 +2,24 @@ namespace freq
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
+        /// <summary>
+        /// the designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// clean up the resources in use.
+        /// </summary>
+        /// <param name="disposing">true when the managed resources must be released; otherwise false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region windows from code generation
         /// <summary>
         /// the designer support - user must not change the content of this method by using code editor.
@@ -2736,5 +2754,208 @@ namespace freq
 
         }
         #endregion 
+
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage bit9_fl2;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.TextBox inputi3;
+        private System.Windows.Forms.TextBox inputi1;
+        private System.Windows.Forms.TextBox inputi2;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.TextBox freq_input;
+        private System.Windows.Forms.TextBox inputv3;
+        private System.Windows.Forms.TextBox inputv1;
+        private System.Windows.Forms.TextBox inputv2;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.TextBox powertext3;
+        private System.Windows.Forms.Label label28;
+        private System.Windows.Forms.TextBox powertext2;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.TextBox powertext1;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Button button10;
+        private System.Windows.Forms.TextBox katsayi1;
+        private System.Windows.Forms.Label label27;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label26;
+        private System.Windows.Forms.TextBox i_out3;
+        private System.Windows.Forms.TextBox i_out1;
+        private System.Windows.Forms.TextBox i_out2;
+        private System.Windows.Forms.PictureBox bit20_tr;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.PictureBox bit20_fl;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.TextBox freq_inv;
+        private System.Windows.Forms.TextBox v_inv_bc;
+        private System.Windows.Forms.TextBox v_inv_ab;
+        private System.Windows.Forms.TextBox v_inv_ac;
+        private System.Windows.Forms.PictureBox bit22_fl;
+        private System.Windows.Forms.PictureBox bit21_fl;
+        private System.Windows.Forms.PictureBox bit23_fl;
+        private System.Windows.Forms.PictureBox pictureBox7;
+        private System.Windows.Forms.PictureBox pictureBox5;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.Button button24;
+        private System.Windows.Forms.Button button23;
+        private System.Windows.Forms.Button button22;
+        private System.Windows.Forms.Button button21;
+        private System.Windows.Forms.ComboBox com_port_box;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.ComboBox slave_id_box;
+        private System.Windows.Forms.PictureBox stop_com;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.PictureBox start_com;
+        private System.Windows.Forms.TextBox dateBox1;
+        private System.Windows.Forms.TextBox timeBox1;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label4;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.PictureBox bit15_fl;
+        private System.Windows.Forms.PictureBox bit0_fl;
+        private System.Windows.Forms.PictureBox bit1_fl;
+        private System.Windows.Forms.PictureBox bit2_fl;
+        private System.Windows.Forms.PictureBox bit3_fl;
+        private System.Windows.Forms.PictureBox bit4_fl;
+        private System.Windows.Forms.PictureBox bit5_fl;
+        private System.Windows.Forms.PictureBox bit11_fl;
+        private System.Windows.Forms.PictureBox bit15_tr;
+        private System.Windows.Forms.PictureBox bit0_tr;
+        private System.Windows.Forms.PictureBox bit1_tr;
+        private System.Windows.Forms.PictureBox bit2_tr;
+        private System.Windows.Forms.PictureBox bit3_tr;
+        private System.Windows.Forms.PictureBox bit4_tr;
+        private System.Windows.Forms.PictureBox bit5_tr;
+        private System.Windows.Forms.PictureBox bit11_tr;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.TextBox v_bat;
+        private System.Windows.Forms.PictureBox bit9_tr;
+        private System.Windows.Forms.PictureBox pictureBox2;
+        private System.Windows.Forms.PictureBox power_off;
+        private System.Windows.Forms.PictureBox power_on;
+        private System.Windows.Forms.Button button_on_off;
+        private System.Windows.Forms.PictureBox bit23_tr;
+        private System.Windows.Forms.PictureBox bit22_tr;
+        private System.Windows.Forms.PictureBox bit21_tr;
+        private System.Windows.Forms.PictureBox bit18_fl;
+        private System.Windows.Forms.PictureBox bit9_fl;
+        private System.Windows.Forms.PictureBox pictureBox1;
+        private System.Windows.Forms.PictureBox pictureBox3;
+        private System.Windows.Forms.PictureBox pictureBox4;
+        private System.Windows.Forms.PictureBox bit19_fl;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.PictureBox bit18_tr;
+        private System.Windows.Forms.PictureBox bit19_tr;
+        private System.Windows.Forms.Label label10;
+        private System.Windows.Forms.PictureBox pictureBox24;
+        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.GroupBox groupBox6;
+        private System.Windows.Forms.GroupBox Freekon;
+        private System.Windows.Forms.Label relay8;
+        private System.Windows.Forms.Label relay7;
+        private System.Windows.Forms.Label relay6;
+        private System.Windows.Forms.Label relay5;
+        private System.Windows.Forms.Label relay4;
+        private System.Windows.Forms.Label relay3;
+        private System.Windows.Forms.PictureBox rly8_tr;
+        private System.Windows.Forms.PictureBox rly1_tr;
+        private System.Windows.Forms.PictureBox rly7_tr;
+        private System.Windows.Forms.PictureBox rly2_tr;
+        private System.Windows.Forms.PictureBox rly6_tr;
+        private System.Windows.Forms.PictureBox rly3_tr;
+        private System.Windows.Forms.PictureBox rly5_tr;
+        private System.Windows.Forms.PictureBox rly4_tr;
+        private System.Windows.Forms.Label relay2;
+        private System.Windows.Forms.Label relay1;
+        private System.Windows.Forms.PictureBox rly8_fl;
+        private System.Windows.Forms.PictureBox rly7_fl;
+        private System.Windows.Forms.PictureBox rly6_fl;
+        private System.Windows.Forms.PictureBox rly5_fl;
+        private System.Windows.Forms.PictureBox rly4_fl;
+        private System.Windows.Forms.PictureBox rly3_fl;
+        private System.Windows.Forms.PictureBox rly2_fl;
+        private System.Windows.Forms.PictureBox rly1_fl;
+        private System.Windows.Forms.CheckedListBox k_kontak;
+        private System.Windows.Forms.Button button26;
+        private System.Windows.Forms.Button button25;
+        private System.Windows.Forms.TextBox txt_total_event;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.ProgressBar eventBar1;
+        private System.Windows.Forms.Button clear;
+        private System.Windows.Forms.Button read;
+        private System.Windows.Forms.ListView listView1;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.TextBox txt_power3;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.TextBox txt_power2;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Button button9;
+        private System.Windows.Forms.TextBox txt_power1;
+        private System.Windows.Forms.TextBox txt_san_kl;
+        private System.Windows.Forms.Label label16;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Button button8;
+        private System.Windows.Forms.Button button13;
+        private System.Windows.Forms.TextBox txt_san;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label low_bat_set;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.Button button5;
+        private System.Windows.Forms.Button button4;
+        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.NumericUpDown year_set;
+        private System.Windows.Forms.NumericUpDown month_set;
+        private System.Windows.Forms.NumericUpDown day_set;
+        private System.Windows.Forms.NumericUpDown minute_set;
+        private System.Windows.Forms.NumericUpDown hour_set;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Button button12;
+        private System.Windows.Forms.Button button11;
+        private System.Windows.Forms.Button button17;
+        private System.Windows.Forms.TextBox txt_low_bat;
+        private System.Windows.Forms.Button button7;
+        private System.Windows.Forms.Button button6;
+        private System.Windows.Forms.TextBox txt_fout;
+        private System.Windows.Forms.TextBox txt_vout;
+        private System.Windows.Forms.TextBox txt_mode;
+        private System.Windows.Forms.TextBox txt_auto_on;
+        private System.Windows.Forms.Label fout_set;
+        private System.Windows.Forms.Label vout_set;
+        private System.Windows.Forms.Label mode_set;
+        private System.Windows.Forms.Label auto_on_set;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label31;
+        private System.Windows.Forms.Label label30;
+        private System.IO.Ports.SerialPort serialPort1;
+        private System.Windows.Forms.Timer timer1;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Timer timer2;
     }
 }

@@ -7,6 +7,18 @@ namespace freq
 {
     public partial class Form1 : Form
     {
+        int role1, role2;          // free contact words: items 0-15 and 16-31
+        int kontrol;               // 1: the next timer1 tick sends the pending write
+        byte verust, veralt;       // the pending write's high and low bytes
+        byte[] message = new byte[8];
+        bool ilk = true;           // WRITE sends the low word first
+        bool dil;                  // true English, false Turkish
+        long kon;                  // the device's free contacts, register 8 * 65536 + register 9
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Requires exactly eight checked contacts. On each call it packs one of two 16-bit words,
@@ -136,6 +148,118 @@ namespace freq
                 toolTip1.SetToolTip(txt_mode, "1=UPS 2=ECO 3=BYPASS INHIBIT");
             else
                 toolTip1.SetToolTip(txt_mode, "1=KGK 2=EKO 3=BYPAS YASAK");
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button5_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button7_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button8_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void button9_Click_1(object sender, EventArgs e)
+        {
+        }
+
+        private void button10_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button11_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button12_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button13_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button17_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button23_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button24_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void button_on_off_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void start_com_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void stop_com_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox8_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void pictureBox9_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void read_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void clear_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void timer1_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+        }
+
+        private void bit23_fl_Click(object sender, EventArgs e)
+        {
         }
 
     }
