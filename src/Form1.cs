@@ -1,4 +1,7 @@
 using System;
+using System.Drawing;
+using System.IO;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using System.IO.Ports;
 
@@ -14,6 +17,10 @@ namespace freq
         bool ilk = true;           // WRITE sends the low word first
         bool dil;                  // true English, false Turkish
         long kon;                  // the device's free contacts, register 8 * 65536 + register 9
+        bool tcp_ip;               // button24 chose TCP-IP, button23 RS485
+        TcpClient tcp;             // the TCP-IP connection, null on RS485
+        int[] kayit = new int[39]; // registers 0-38 as the last read gave them
+        double katsayi = 1;        // FACTOR for POWER1-3
 
         public Form1()
         {
@@ -152,10 +159,15 @@ namespace freq
 
         private void Form1_Load(object sender, EventArgs e)
         {
+            for (int i = 1; i <= 247; i++)
+                slave_id_box.Items.Add(i.ToString());
+            slave_id_box.SelectedIndex = 0;
+            com_port_box.Items.AddRange(SerialPort.GetPortNames());
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
+            stop_com_Click(sender, e);
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -196,6 +208,16 @@ namespace freq
 
         private void button10_Click(object sender, EventArgs e)
         {
+            double deger;
+            if (double.TryParse(katsayi1.Text, out deger))
+            {
+                katsayi = deger;
+                guc();
+            }
+            else if (dil)
+                MessageBox.Show(" the factor must be a number");
+            else
+                MessageBox.Show(" katsayı bir sayı olmalı");
         }
 
         private void button11_Click(object sender, EventArgs e)
@@ -216,10 +238,20 @@ namespace freq
 
         private void button23_Click(object sender, EventArgs e)
         {
+            tcp_ip = false;
+            button23.BackColor = Color.Red;
+            button24.BackColor = Color.DodgerBlue;
+            com_port_box.Items.Clear();
+            com_port_box.Items.AddRange(SerialPort.GetPortNames());
         }
 
         private void button24_Click(object sender, EventArgs e)
         {
+            tcp_ip = true;
+            button24.BackColor = Color.Red;
+            button23.BackColor = Color.DodgerBlue;
+            com_port_box.Items.Clear();
+            com_port_box.Text = "";
         }
 
         private void button_on_off_Click(object sender, EventArgs e)
@@ -228,10 +260,52 @@ namespace freq
 
         private void start_com_Click(object sender, EventArgs e)
         {
+            if (com_port_box.Text == "")
+            {
+                if (dil)
+                    MessageBox.Show(" you must select a com port");
+                else
+                    MessageBox.Show(" com port seçmelisiniz");
+                return;
+            }
+            try
+            {
+                if (tcp_ip)
+                {
+                    string[] adres = com_port_box.Text.Split(':');
+                    tcp = new TcpClient(adres[0], int.Parse(adres[1]));
+                    tcp.ReceiveTimeout = 300;
+                }
+                else
+                {
+                    serialPort1.PortName = com_port_box.Text;
+                    serialPort1.ReadTimeout = 300;
+                    serialPort1.Open();
+                }
+            }
+            catch (Exception ex)
+            {
+                if (dil)
+                    MessageBox.Show(" cannot connect: " + ex.Message);
+                else
+                    MessageBox.Show(" bağlantı kurulamadı: " + ex.Message);
+                return;
+            }
+            timer1.Start();
+            start_com.Visible = false;
+            stop_com.Visible = true;
         }
 
         private void stop_com_Click(object sender, EventArgs e)
         {
+            timer1.Stop();
+            timer2.Stop();
+            serialPort1.Close();
+            if (tcp != null)
+                tcp.Close();
+            tcp = null;
+            stop_com.Visible = false;
+            start_com.Visible = true;
         }
 
         private void pictureBox8_Click(object sender, EventArgs e)
@@ -252,6 +326,64 @@ namespace freq
 
         private void timer1_Tick(object sender, EventArgs e)
         {
+            message[0] = (byte)(slave_id_box.SelectedIndex + 1);
+            message[2] = 0;
+            if (kontrol == 1)
+            {
+                message[1] = 6;
+                message[4] = verust;
+                message[5] = veralt;
+                kontrol = 0;
+                transfer(message, 8);
+                return;
+            }
+            message[1] = 3;
+            message[3] = 0;
+            message[4] = 0;
+            message[5] = 39;
+            byte[] cevap = transfer(message, 83);
+            if (cevap == null)
+                return;
+            for (int i = 0; i < 39; i++)
+                kayit[i] = cevap[3 + 2 * i] * 256 + cevap[4 + 2 * i];
+
+            // bit N of registers 0-1 and relay N of register 2 show their _tr picture when set
+            foreach (int n in new int[] { 0, 1, 2, 3, 4, 5, 9, 11, 15, 18, 19, 20, 21, 22, 23 })
+                show("bit" + n, (kayit[n / 16] >> (n % 16) & 1) == 1);
+            for (int n = 1; n <= 8; n++)
+                show("rly" + n, (kayit[2] >> (n - 1) & 1) == 1);
+            power_on.Visible = kayit[3] == 1;
+            power_off.Visible = kayit[3] != 1;
+            auto_on_set.Text = kayit[4].ToString();
+            mode_set.Text = kayit[5].ToString();
+            low_bat_set.Text = kayit[6].ToString();
+            vout_set.Text = kayit[7].ToString();
+            kon = kayit[8] * 65536L + kayit[9];
+            fout_set.Text = (kayit[10] / 10.0).ToString("0.0");
+            label19.Text = kayit[11].ToString();
+            txt_san_kl.Text = kayit[13].ToString();
+            txt_power1.Text = kayit[14].ToString();
+            txt_power2.Text = kayit[15].ToString();
+            txt_power3.Text = kayit[16].ToString();
+            txt_total_event.Text = kayit[18].ToString();
+            timeBox1.Text = kayit[19].ToString("00") + ":" + kayit[20].ToString("00");
+            dateBox1.Text = kayit[21].ToString("00") + "." + kayit[22].ToString("00") + "." + kayit[23].ToString("00");
+            freq_input.Text = (kayit[24] / 10.0).ToString("0.0");
+            inputv1.Text = kayit[25].ToString();
+            inputv2.Text = kayit[26].ToString();
+            inputv3.Text = kayit[27].ToString();
+            inputi1.Text = (kayit[28] / 10.0).ToString("0.0");
+            inputi2.Text = (kayit[29] / 10.0).ToString("0.0");
+            inputi3.Text = (kayit[30] / 10.0).ToString("0.0");
+            freq_inv.Text = (kayit[31] / 10.0).ToString("0.0");
+            v_inv_ab.Text = kayit[32].ToString();
+            v_inv_ac.Text = kayit[33].ToString();
+            v_inv_bc.Text = kayit[34].ToString();
+            i_out1.Text = (kayit[35] / 10.0).ToString("0.0");
+            i_out2.Text = (kayit[36] / 10.0).ToString("0.0");
+            i_out3.Text = (kayit[37] / 10.0).ToString("0.0");
+            v_bat.Text = kayit[38].ToString();
+            guc();
         }
 
         private void timer2_Tick(object sender, EventArgs e)
@@ -260,6 +392,81 @@ namespace freq
 
         private void bit23_fl_Click(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>
+        /// Shows name_tr when on, else name_fl.
+        /// </summary>
+        private void show(string name, bool on)
+        {
+            Controls.Find(name + "_tr", true)[0].Visible = on;
+            Controls.Find(name + "_fl", true)[0].Visible = !on;
+        }
+
+        /// <summary>
+        /// POWER1-3 (VA): output voltage n x output current n x FACTOR.
+        /// </summary>
+        private void guc()
+        {
+            powertext1.Text = (kayit[32] * kayit[35] / 10.0 * katsayi).ToString("0");
+            powertext2.Text = (kayit[33] * kayit[36] / 10.0 * katsayi).ToString("0");
+            powertext3.Text = (kayit[34] * kayit[37] / 10.0 * katsayi).ToString("0");
+        }
+
+        /// <summary>
+        /// Puts the CRC into bytes 6-7 of the frame, sends it over the open connection and reads an
+        /// answer of the given length. Returns null on a timeout, a lost connection, a bad CRC or
+        /// another slave's answer.
+        /// </summary>
+        private byte[] transfer(byte[] frame, int length)
+        {
+            ushort crc = crc16(frame, 6);
+            frame[6] = (byte)crc;
+            frame[7] = (byte)(crc >> 8);
+            byte[] answer = new byte[length];
+            try
+            {
+                Stream port;
+                if (tcp != null)
+                {
+                    port = tcp.GetStream();
+                    while (tcp.Available > 0)
+                        port.ReadByte();
+                }
+                else
+                {
+                    port = serialPort1.BaseStream;
+                    serialPort1.DiscardInBuffer();
+                }
+                port.Write(frame, 0, 8);
+                for (int n = 0; n < length; )
+                {
+                    int got = port.Read(answer, n, length - n);
+                    if (got == 0)
+                        return null;
+                    n += got;
+                }
+            }
+            catch (IOException) { return null; }
+            catch (TimeoutException) { return null; }
+            if (answer[0] != frame[0] || answer[1] != frame[1] || crc16(answer, length - 2) != answer[length - 2] + answer[length - 1] * 256)
+                return null;
+            return answer;
+        }
+
+        /// <summary>
+        /// CRC-16/Modbus of the first length bytes.
+        /// </summary>
+        private static ushort crc16(byte[] data, int length)
+        {
+            ushort crc = 0xFFFF;
+            for (int i = 0; i < length; i++)
+            {
+                crc ^= data[i];
+                for (int bit = 0; bit < 8; bit++)
+                    crc = (crc & 1) == 1 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
+            }
+            return crc;
         }
 
     }
