@@ -4,4 +4,4 @@ set -e
 cd "$(dirname "$0")"
 ./build.sh
 export LC_ALL=C.UTF-8
-LD_PRELOAD="$PWD/stubs/ptyshim.so" xvfb-run -a nunit-console -noshadow -nologo tests/bin/Debug/freq.Tests.dll
+LD_PRELOAD="$PWD/stubs/ptyshim.so" timeout 1200 xvfb-run -a nunit-console -noshadow -nologo tests/bin/Debug/freq.Tests.dll

@@ -172,38 +172,47 @@ namespace freq
 
         private void button1_Click(object sender, EventArgs e)
         {
+            write(19, (int)hour_set.Value);
         }
 
         private void button2_Click(object sender, EventArgs e)
         {
+            write(20, (int)minute_set.Value);
         }
 
         private void button3_Click(object sender, EventArgs e)
         {
+            write(21, (int)day_set.Value);
         }
 
         private void button4_Click(object sender, EventArgs e)
         {
+            write(22, (int)month_set.Value);
         }
 
         private void button5_Click(object sender, EventArgs e)
         {
+            write(23, (int)year_set.Value);
         }
 
         private void button6_Click(object sender, EventArgs e)
         {
+            set(txt_auto_on, 4, 0, 1, 1);
         }
 
         private void button7_Click(object sender, EventArgs e)
         {
+            set(txt_mode, 5, 1, 3, 1);
         }
 
         private void button8_Click_1(object sender, EventArgs e)
         {
+            write(12, 1);
         }
 
         private void button9_Click_1(object sender, EventArgs e)
         {
+            write(12, 0);
         }
 
         private void button10_Click(object sender, EventArgs e)
@@ -222,18 +231,22 @@ namespace freq
 
         private void button11_Click(object sender, EventArgs e)
         {
+            set(txt_vout, 7, 75, 345, 1);
         }
 
         private void button12_Click(object sender, EventArgs e)
         {
+            set(txt_fout, 10, 45, 62.5, 10);
         }
 
         private void button13_Click(object sender, EventArgs e)
         {
+            set(txt_san, 11, 0, 65535, 1);
         }
 
         private void button17_Click(object sender, EventArgs e)
         {
+            set(txt_low_bat, 6, 0, 65535, 1);
         }
 
         private void button23_Click(object sender, EventArgs e)
@@ -256,6 +269,7 @@ namespace freq
 
         private void button_on_off_Click(object sender, EventArgs e)
         {
+            write(3, kayit[3] == 1 ? 0 : 1);
         }
 
         private void start_com_Click(object sender, EventArgs e)
@@ -392,6 +406,32 @@ namespace freq
 
         private void bit23_fl_Click(object sender, EventArgs e)
         {
+        }
+
+        /// <summary>
+        /// Queues a write of value to register for the next timer1 tick, the way WRITE does.
+        /// </summary>
+        private void write(byte register, int value)
+        {
+            kontrol = 1;
+            verust = (byte)(value / 256);
+            veralt = (byte)(value - verust * 256);
+            message[3] = register;
+        }
+
+        /// <summary>
+        /// Writes the box's value times scale to register when it parses, lies from min to max and
+        /// comes out whole; else says so.
+        /// </summary>
+        private void set(TextBox box, byte register, double min, double max, int scale)
+        {
+            double value;
+            if (double.TryParse(box.Text, out value) && value >= min && value <= max && Math.Round(value * scale, 3) % 1 == 0)
+                write(register, (int)Math.Round(value * scale));
+            else if (dil)
+                MessageBox.Show(" enter a value from " + min + " to " + max);
+            else
+                MessageBox.Show(" " + min + " ile " + max + " arası bir değer girin");
         }
 
         /// <summary>

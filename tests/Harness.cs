@@ -128,8 +128,9 @@ namespace freq.Tests
 
         public void Dispose()
         {
-            socat.Kill();
-            device.Kill();
+            foreach (Process process in new[] { device, socat })
+                if (!process.HasExited)
+                    process.Kill();
             device.WaitForExit();
         }
     }
