@@ -21,6 +21,7 @@ namespace freq
         TcpClient tcp;             // the TCP-IP connection, null on RS485
         int[] kayit = new int[39]; // registers 0-38 as the last read gave them
         double katsayi = 1;        // FACTOR for POWER1-3
+        int olay;                  // the event that timer2 reads next
 
         public Form1()
         {
@@ -332,10 +333,21 @@ namespace freq
 
         private void read_Click(object sender, EventArgs e)
         {
+            if (!serialPort1.IsOpen && tcp == null)
+                return;
+            timer1.Stop();
+            listView1.View = View.List;
+            listView1.Items.Clear();
+            eventBar1.Value = 0;
+            eventBar1.Maximum = kayit[18];
+            olay = 0;
+            timer2.Start();
         }
 
         private void clear_Click(object sender, EventArgs e)
         {
+            write(17, 1);
+            listView1.Items.Clear();
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -402,6 +414,22 @@ namespace freq
 
         private void timer2_Tick(object sender, EventArgs e)
         {
+            if (olay >= kayit[18])
+            {
+                timer2.Stop();
+                timer1.Start();
+                return;
+            }
+            int register = 100 + 6 * olay;
+            byte[] cevap = transfer(new byte[] { (byte)(slave_id_box.SelectedIndex + 1), 3, (byte)(register / 256), (byte)register, 0, 6, 0, 0 }, 17);
+            if (cevap == null)
+                return;
+            int[] o = new int[6];  // code, hour, minute, day, month, year
+            for (int i = 0; i < 6; i++)
+                o[i] = cevap[3 + 2 * i] * 256 + cevap[4 + 2 * i];
+            listView1.Items.Add(string.Format("{0:00}.{1:00}.{2:00} {3:00}:{4:00} {5}", o[3], o[4], o[5], o[1], o[2], k_kontak.Items[o[0]]));
+            eventBar1.PerformStep();
+            olay++;
         }
 
         private void bit23_fl_Click(object sender, EventArgs e)
