@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Net.Sockets;
@@ -22,10 +23,33 @@ namespace freq
         int[] kayit = new int[39]; // registers 0-38 as the last read gave them
         double katsayi = 1;        // FACTOR for POWER1-3
         int olay;                  // the event that timer2 reads next
+        Dictionary<Control, string> turkce;                                      // TR captions
+        Dictionary<Control, string> ingilizce = new Dictionary<Control, string>(); // the designer's EN captions
 
         public Form1()
         {
             InitializeComponent();
+            turkce = new Dictionary<Control, string>
+            {
+                { bit9_fl2, "Mimik Diyagram" }, { tabPage3, "Cihaz Ayarları" }, { groupBox4, "Haberleşme Ayarları" },
+                { groupBox6, "Olay Geçmişi" }, { Freekon, "Serbest Kontaklar" }, { groupBox3, "Saat - Tarih Ayarı" },
+                { label17, "GÜÇ1 (VA):" }, { label20, "GÜÇ2 (VA):" }, { label28, "GÜÇ3 (VA):" }, { button10, "KATSAYI" },
+                { label14, "İNVERTER NORMAL/ARIZA" }, { label2, "CİHAZ ADRESİ:" }, { label3, "TARİH:" }, { label4, "SAAT:" },
+                { label64, "AŞIRI SICAKLIK:" }, { label49, "FAN ARIZASI:" }, { label50, "İNVERTER ÇIKIŞI DÜŞÜK:" },
+                { label51, "İNVERTER ÇIKIŞI YÜKSEK:" }, { label53, "IGBT SCR SİGORTA ARIZASI:" }, { label54, "İÇ AŞIRI SICAKLIK:" },
+                { label55, "AŞIRI YÜK:" }, { label56, "ŞEBEKE ŞALTERİ KAPALI:" }, { label57, "AKÜ ŞALTERİ KAPALI:" },
+                { label58, "DC GİRİŞ DÜŞÜK:" }, { label59, "DC GİRİŞ YÜKSEK:" }, { label43, "İNVERTER AÇ/KAPA" },
+                { label21, "İNVERTERDE" }, { label11, "ŞEBEKE" }, { label10, "DC GİRİŞ" }, { button26, "OKU" }, { button25, "YAZ" },
+                { label41, "Toplam Olay Sayısı:" }, { label16, "GÜÇ1:" }, { label29, "GÜÇ2:" }, { label32, "GÜÇ3:" },
+                { button8, "BAŞLAT" }, { button9, "DURDUR" }, { label15, "KALAN SÜRE" }, { label18, "TEST SÜRESİ(sn.):" },
+                { label45, "DÜŞÜK AKÜ AYARI:" }, { label5, "SAAT          DAKİKA        GÜN              AY              YIL" },
+                { label36, "ÇIKIŞ FREKANSI (45-62.5):" }, { label35, "ÇIKIŞ GERİLİMİ(75-345VPN):" },
+                { label31, "İNV. MOD SEÇİMİ:" }, { label30, "OTOMATİK AÇMA ETKİN/DEVREDIŞI" }
+            };
+            foreach (Button set in new[] { button1, button2, button3, button4, button5, button6, button7, button11, button12, button13, button17 })
+                turkce.Add(set, "AYARLA");
+            foreach (Control control in turkce.Keys)
+                ingilizce.Add(control, control.Text);
         }
 
         /// <summary>
@@ -164,6 +188,7 @@ namespace freq
                 slave_id_box.Items.Add(i.ToString());
             slave_id_box.SelectedIndex = 0;
             com_port_box.Items.AddRange(SerialPort.GetPortNames());
+            pictureBox9_Click(sender, e);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
@@ -325,10 +350,20 @@ namespace freq
 
         private void pictureBox8_Click(object sender, EventArgs e)
         {
+            dil = true;
+            button22.BackColor = Color.Red;
+            button21.BackColor = Color.DodgerBlue;
+            foreach (KeyValuePair<Control, string> caption in ingilizce)
+                caption.Key.Text = caption.Value;
         }
 
         private void pictureBox9_Click(object sender, EventArgs e)
         {
+            dil = false;
+            button21.BackColor = Color.Red;
+            button22.BackColor = Color.DodgerBlue;
+            foreach (KeyValuePair<Control, string> caption in turkce)
+                caption.Key.Text = caption.Value;
         }
 
         private void read_Click(object sender, EventArgs e)

@@ -44,18 +44,19 @@ namespace freq.Tests
         }
 
         /// <summary>
-        /// runs the action and closes the message box that it shows; true when one was shown.
+        /// runs the action and closes the message box that it shows; returns its text, null when none was shown.
         /// </summary>
-        public static bool ShowsMessage(Action action)
+        public static string MessageShownBy(Action action)
         {
-            bool shown = false;
+            string shown = null;
             System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 };
             closer.Tick += delegate
             {
                 foreach (Form open in Application.OpenForms)
                     if (open.GetType().Name.Contains("MessageBox"))
                     {
-                        shown = true;
+                        // Mono's MessageBoxForm keeps its text here
+                        shown = (string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open);
                         open.Close();
                         break;
                     }

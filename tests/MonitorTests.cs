@@ -77,9 +77,9 @@ namespace freq.Tests
             using (Form1 form = Harness.Open())
             {
                 Harness.Find<Button>(form, "button24").PerformClick();
-                Assert.IsTrue(Harness.ShowsMessage(() => Harness.Call(form, "start_com_Click")));
+                Assert.IsNotNull(Harness.MessageShownBy(() => Harness.Call(form, "start_com_Click")));
                 Harness.Find<ComboBox>(form, "com_port_box").Text = "127.0.0.1:1";
-                Assert.IsTrue(Harness.ShowsMessage(() => Harness.Call(form, "start_com_Click")));
+                Assert.IsNotNull(Harness.MessageShownBy(() => Harness.Call(form, "start_com_Click")));
                 Assert.IsTrue(Shown(form, "start_com"));
             }
         }
@@ -115,7 +115,7 @@ namespace freq.Tests
                 Assert.AreEqual("1150", Text(form, "powertext1"));
                 Assert.AreEqual("150", Text(form, "powertext2"));
                 Harness.Find<TextBox>(form, "katsayi1").Text = "x";
-                Assert.IsTrue(Harness.ShowsMessage(() => Harness.Find<Button>(form, "button10").PerformClick()));
+                Assert.IsNotNull(Harness.MessageShownBy(() => Harness.Find<Button>(form, "button10").PerformClick()));
                 Assert.AreEqual("1150", Text(form, "powertext1"));
                 Harness.Call(form, "stop_com_Click");
             }

@@ -21,6 +21,30 @@ namespace freq.Tests
             }
         }
 
+        [Test]
+        public void OpensInTurkishAndTrEnSwitchCaptionsAndMessages()
+        {
+            using (Form1 form = Harness.Open())
+            {
+                Button tr = Harness.Find<Button>(form, "button21"), en = Harness.Find<Button>(form, "button22");
+                Assert.AreEqual("Mimik Diyagram", Harness.Find<TabPage>(form, "bit9_fl2").Text);
+                Assert.AreEqual(System.Drawing.Color.Red, tr.BackColor);
+
+                en.PerformClick();
+                CollectionAssert.AreEqual(new[] { "Mimic Diagram", "Event History", "SET", "AUTO ON ENABLE/DISABLE", "V" },
+                    new[] { "bit9_fl2", "groupBox6", "button6", "label30", "label6" }.Select(name => Harness.Find<Control>(form, name).Text));
+                Assert.AreEqual(System.Drawing.Color.Red, en.BackColor);
+                Assert.AreEqual(System.Drawing.Color.DodgerBlue, tr.BackColor);
+                Assert.AreEqual(" you must select a com port", Harness.MessageShownBy(() => Harness.Call(form, "start_com_Click")));
+
+                tr.PerformClick();
+                CollectionAssert.AreEqual(new[] { "Mimik Diyagram", "Olay Geçmişi", "AYARLA", "OTOMATİK AÇMA ETKİN/DEVREDIŞI", "V" },
+                    new[] { "bit9_fl2", "groupBox6", "button6", "label30", "label6" }.Select(name => Harness.Find<Control>(form, name).Text));
+                Assert.AreEqual(System.Drawing.Color.DodgerBlue, en.BackColor);
+                Assert.AreEqual(" com port seçmelisiniz", Harness.MessageShownBy(() => Harness.Call(form, "start_com_Click")));
+            }
+        }
+
         static System.Collections.Generic.IEnumerable<Control> Descendants(Control parent)
         {
             foreach (Control child in parent.Controls)

@@ -57,7 +57,7 @@ namespace freq.Tests
                                                  new[] { "txt_fout", "44.9", "button12" }, new[] { "txt_low_bat", "12.5", "button17" } })
                 {
                     Harness.Find<TextBox>(form, bad[0]).Text = bad[1];
-                    Assert.IsTrue(Harness.ShowsMessage(() => Harness.Find<Button>(form, bad[2]).PerformClick()), bad[0]);
+                    Assert.IsNotNull(Harness.MessageShownBy(() => Harness.Find<Button>(form, bad[2]).PerformClick()), bad[0]);
                 }
                 WriteAndRead(form);
                 CollectionAssert.IsEmpty(device.Writes);
@@ -152,7 +152,7 @@ namespace freq.Tests
                 Assert.IsTrue(device.Wrote("write 8 = 45"));
 
                 contacts.SetItemChecked(1, false);
-                Assert.IsTrue(Harness.ShowsMessage(() => Harness.Find<Button>(form, "button25").PerformClick()));
+                Assert.IsNotNull(Harness.MessageShownBy(() => Harness.Find<Button>(form, "button25").PerformClick()));
                 Harness.Call(form, "stop_com_Click");
             }
         }
