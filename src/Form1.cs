@@ -23,7 +23,7 @@ namespace freq
         int[] kayit = new int[39]; // registers 0-38 as the last read gave them
         double katsayi = 1;        // FACTOR for POWER1-3
         int olay;                  // the event that timer2 reads next
-        Dictionary<Control, string> turkce;                                      // TR captions
+        Dictionary<Control, string> turkce;                                        // the TR captions
         Dictionary<Control, string> ingilizce = new Dictionary<Control, string>(); // the designer's EN captions
 
         public Form1()
