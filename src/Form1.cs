@@ -130,8 +130,8 @@ namespace freq
         private void button26_Click(object sender, EventArgs e)
         {
            
-            // Bit i of kon sets item i, starting from bit 0. The shifts consume kon, so kon is 0
-            // after the loop if it started with only its low 32 bits set.
+            // Bit i of kon sets item i, starting from bit 0. The shifts rotate kon's 32 bits, so kon
+            // holds the same contacts after the loop and a second READ shows them again.
             for (int i = 0; i < 32; i++)
             {
                 if ((kon & 1) == 1)
@@ -139,7 +139,7 @@ namespace freq
                 else
                     k_kontak.SetItemCheckState(i, CheckState.Unchecked);
 
-                kon = kon >> 1;
+                kon = kon >> 1 | (kon & 1) << 31;
 
             }
             // The bits in kon may select any number of contacts; the relay labels change only when

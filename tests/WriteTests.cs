@@ -139,6 +139,9 @@ namespace freq.Tests
                 CollectionAssert.AreEqual(new[] { 0, 2, 4, 6, 16, 18, 19, 20 }, contacts.CheckedIndices.Cast<int>());
                 Assert.AreEqual(contacts.Items[0], Harness.Find<Label>(form, "relay1").Text);
                 Assert.AreEqual(contacts.Items[20], Harness.Find<Label>(form, "relay8").Text);
+                // a second READ before the next tick shows the same contacts
+                Assert.IsNull(Harness.MessageShownBy(() => Harness.Find<Button>(form, "button26").PerformClick()));
+                CollectionAssert.AreEqual(new[] { 0, 2, 4, 6, 16, 18, 19, 20 }, contacts.CheckedIndices.Cast<int>());
 
                 contacts.SetItemChecked(0, false);
                 contacts.SetItemChecked(1, true);
