@@ -387,7 +387,7 @@ namespace freq
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            message[0] = (byte)(slave_id_box.SelectedIndex + 1);
+            message[0] = (byte)(slave_id_box.FindStringExact(slave_id_box.Text) + 1);
             message[2] = 0;
             if (kontrol == 1)
             {
@@ -456,7 +456,7 @@ namespace freq
                 return;
             }
             int register = 100 + 6 * olay;
-            byte[] cevap = transfer(new byte[] { (byte)(slave_id_box.SelectedIndex + 1), 3, (byte)(register / 256), (byte)register, 0, 6, 0, 0 }, 17);
+            byte[] cevap = transfer(new byte[] { (byte)(slave_id_box.FindStringExact(slave_id_box.Text) + 1), 3, (byte)(register / 256), (byte)register, 0, 6, 0, 0 }, 17);
             if (cevap == null)
                 return;
             int[] o = new int[6];  // code, hour, minute, day, month, year

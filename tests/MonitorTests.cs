@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using NUnit.Framework;
 
@@ -94,7 +95,9 @@ namespace freq.Tests
                 Harness.Connect(form, device);
                 Harness.Call(form, "timer1_Tick");
                 Assert.AreEqual("", Text(form, "v_bat"));
-                Harness.Find<ComboBox>(form, "slave_id_box").SelectedIndex = 0;
+                // a typed id counts: Mono's ComboBox takes the typing in its own text box, the selected item stays
+                ComboBox id = Harness.Find<ComboBox>(form, "slave_id_box");
+                ((TextBox)typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(id)).Text = "1";
                 Harness.Call(form, "timer1_Tick");
                 Assert.AreEqual("265", Text(form, "v_bat"));
                 Harness.Call(form, "stop_com_Click");
